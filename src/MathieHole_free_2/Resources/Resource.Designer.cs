@@ -118,6 +118,10 @@ namespace mathie_the_mole {
 			
 			public const int bg2QuerSmall = 2130837505;
 			
+			public const int blau = 2130837635;
+			
+			public const int blau2 = 2130837636;
+			
 			public const int ButtonBlue = 2130837506;
 			
 			public const int ButtonBrown = 2130837507;
@@ -252,6 +256,10 @@ namespace mathie_the_mole {
 			
 			public const int common_plus_signin_btn_text_light_pressed = 2130837572;
 			
+			public const int dunkelblau = 2130837637;
+			
+			public const int dunkelrot = 2130837638;
+			
 			public const int game1default = 2130837573;
 			
 			public const int game1rollover = 2130837574;
@@ -259,6 +267,12 @@ namespace mathie_the_mole {
 			public const int game2default = 2130837575;
 			
 			public const int game2rollover = 2130837576;
+			
+			public const int gelb = 2130837639;
+			
+			public const int gelb2 = 2130837640;
+			
+			public const int gruen = 2130837641;
 			
 			public const int hinweisschildkleiner = 2130837577;
 			
@@ -273,6 +287,18 @@ namespace mathie_the_mole {
 			public const int landscapeRace = 2130837582;
 			
 			public const int landscapeRaceSmall = 2130837583;
+			
+			public const int mathie2 = 2130837642;
+			
+			public const int mathie2klein = 2130837643;
+			
+			public const int mathiespiel2png = 2130837644;
+			
+			public const int mathiespiel2pngklein = 2130837645;
+			
+			public const int mathiestart5 = 2130837646;
+			
+			public const int mathiestart5klein = 2130837647;
 			
 			public const int mathyRace1 = 2130837584;
 			
@@ -348,11 +374,117 @@ namespace mathie_the_mole {
 			
 			public const int maulwurfKlein39 = 2130837620;
 			
-			public const int pokalBronze = 2130837621;
+			public const int mole1a = 2130837648;
 			
-			public const int pokalGold = 2130837622;
+			public const int mole1b = 2130837649;
 			
-			public const int pokalSilber = 2130837623;
+			public const int mole1c = 2130837650;
+			
+			public const int mole1d = 2130837651;
+			
+			public const int mole1e = 2130837652;
+			
+			public const int mole1f = 2130837653;
+			
+			public const int mole1g = 2130837654;
+			
+			public const int mole1h = 2130837655;
+			
+			public const int mole2 = 2130837656;
+			
+			public const int mole2a = 2130837657;
+			
+			public const int mole2b = 2130837658;
+			
+			public const int mole2c = 2130837659;
+			
+			public const int mole2d = 2130837660;
+			
+			public const int mole2e = 2130837661;
+			
+			public const int mole2f = 2130837662;
+			
+			public const int mole2g = 2130837663;
+			
+			public const int mole2h = 2130837664;
+			
+			public const int mole2i = 2130837665;
+			
+			public const int mole3 = 2130837666;
+			
+			public const int mole3a = 2130837667;
+			
+			public const int mole3b = 2130837668;
+			
+			public const int mole3c = 2130837669;
+			
+			public const int mole3d = 2130837670;
+			
+			public const int mole3e = 2130837671;
+			
+			public const int mole3f = 2130837672;
+			
+			public const int mole3g = 2130837673;
+			
+			public const int mole3h = 2130837674;
+			
+			public const int mole3i = 2130837675;
+			
+			public const int mole4a = 2130837676;
+			
+			public const int mole4b = 2130837677;
+			
+			public const int mole4c = 2130837678;
+			
+			public const int mole5a = 2130837679;
+			
+			public const int mole5b = 2130837680;
+			
+			public const int mole5c = 2130837681;
+			
+			public const int mole_red = 2130837682;
+			
+			public const int mole_red2 = 2130837683;
+			
+			public const int mole_start = 2130837684;
+			
+			public const int mole_start00 = 2130837685;
+			
+			public const int mole_start01 = 2130837686;
+			
+			public const int mole_start02 = 2130837687;
+			
+			public const int mole_start03 = 2130837688;
+			
+			public const int mole_start04 = 2130837689;
+			
+			public const int mole_start05 = 2130837690;
+			
+			public const int mole_start06 = 2130837691;
+			
+			public const int mole_start07 = 2130837692;
+			
+			public const int mole_start08 = 2130837693;
+			
+			public const int mole_start09 = 2130837694;
+			
+			public const int mole_start2 = 2130837695;
+			
+			public const int mole_start2a = 2130837696;
+			
+			public const int mole_start2b = 2130837697;
+			
+			public const int myButtonBackground = 2130837698;
+			
+			public const int myRedButton = 2130837699;
+			
+			public const int myYellowButton = 2130837700;
+			
+			public const int pokal1 = 2130837622;
+			
+			public const int pokal2 = 2130837623;
+			
+			public const int pokal3 = 2130837621;
 			
 			public const int setting = 2130837624;
 			
@@ -389,21 +521,13 @@ namespace mathie_the_mole {
 			private Id() {
 			}
 			
-			public const int ChooseAgame = 2131296268;
+			public const int LevelBtGame21 = 2131296314;
 			
-			public const int Flagge1 = 2131296317;
+			public const int LevelBtGame22 = 2131296315;
 			
-			public const int Flagge2 = 2131296318;
+			public const int LevelBtGame23 = 2131296316;
 			
-			public const int Flagge3 = 2131296319;
-			
-			public const int LvlStartText = 2131296313;
-			
-			public const int Pokal = 2131296294;
-			
-			public const int PokalText = 2131296312;
-			
-			public const int aboutGame = 2131296272;
+			public const int aboutbt = 2131296272;
 			
 			public const int adView = 2131296266;
 			
@@ -413,107 +537,119 @@ namespace mathie_the_mole {
 			
 			public const int auto = 2131296262;
 			
-			public const int btnCancel = 2131296292;
+			public const int btChangeLanguage = 2131296327;
 			
-			public const int btnChangeLanguage = 2131296327;
+			public const int btFlag1 = 2131296317;
 			
-			public const int btnClose = 2131296291;
+			public const int btFlag2 = 2131296318;
 			
-			public const int btnOK = 2131296325;
+			public const int btFlag3 = 2131296319;
 			
-			public const int btnToggleSound = 2131296326;
+			public const int btToggleSound = 2131296326;
 			
-			public const int chooseCalcKind = 2131296271;
+			public const int btraceMole1 = 2131296320;
+			
+			public const int btraceMole2 = 2131296321;
+			
+			public const int cancelbt = 2131296292;
+			
+			public const int chooseAgamebt_ = 2131296268;
+			
+			public const int chooseCalcKindDiv = 2131296308;
+			
+			public const int chooseCalcKindMinus = 2131296306;
+			
+			public const int chooseCalcKindMult = 2131296307;
+			
+			public const int chooseCalcKindPlus = 2131296305;
+			
+			public const int closebt = 2131296291;
 			
 			public const int dark = 2131296263;
 			
 			public const int icon_only = 2131296259;
 			
-			public const int imageButton1 = 2131296275;
-			
-			public const int imageButton11 = 2131296273;
-			
-			public const int imageButton12 = 2131296274;
-			
-			public const int imageButton2 = 2131296278;
-			
-			public const int imageButton21 = 2131296276;
-			
-			public const int imageButton22 = 2131296277;
-			
-			public const int imageButton3 = 2131296281;
-			
-			public const int imageButton31 = 2131296279;
-			
-			public const int imageButton32 = 2131296280;
-			
-			public const int imageButton4 = 2131296284;
-			
-			public const int imageButton41 = 2131296282;
-			
-			public const int imageButton42 = 2131296283;
-			
-			public const int imageButton5 = 2131296287;
-			
-			public const int imageButton51 = 2131296285;
-			
-			public const int imageButton52 = 2131296286;
-			
-			public const int infoBox = 2131296290;
-			
-			public const int levelBtArtDiv = 2131296308;
-			
-			public const int levelBtArtMinus = 2131296306;
-			
-			public const int levelBtArtMult = 2131296307;
-			
-			public const int levelBtArtPlus = 2131296305;
-			
-			public const int levelBtCalc = 2131296311;
-			
-			public const int levelBtGame21 = 2131296314;
-			
-			public const int levelBtGame22 = 2131296315;
-			
-			public const int levelBtGame23 = 2131296316;
-			
-			public const int levelBtNOK = 2131296310;
-			
 			public const int levelBtName = 2131296267;
-			
-			public const int levelBtOK = 2131296309;
-			
-			public const int levelNumber1 = 2131296295;
-			
-			public const int levelNumber10 = 2131296304;
-			
-			public const int levelNumber2 = 2131296296;
-			
-			public const int levelNumber3 = 2131296297;
-			
-			public const int levelNumber4 = 2131296298;
-			
-			public const int levelNumber5 = 2131296299;
-			
-			public const int levelNumber6 = 2131296300;
-			
-			public const int levelNumber7 = 2131296301;
-			
-			public const int levelNumber8 = 2131296302;
-			
-			public const int levelNumber9 = 2131296303;
 			
 			public const int light = 2131296264;
 			
-			public const int maingrid = 2131296265;
+			public const int lvlStartText = 2131296313;
+			
+			public const int lvlbt1 = 2131296295;
+			
+			public const int lvlbt10 = 2131296304;
+			
+			public const int lvlbt2 = 2131296296;
+			
+			public const int lvlbt3 = 2131296297;
+			
+			public const int lvlbt4 = 2131296298;
+			
+			public const int lvlbt5 = 2131296299;
+			
+			public const int lvlbt6 = 2131296300;
+			
+			public const int lvlbt7 = 2131296301;
+			
+			public const int lvlbt8 = 2131296302;
+			
+			public const int lvlbt9 = 2131296303;
+			
+			public const int lvlbtCalc = 2131296311;
+			
+			public const int lvlbtNOK = 2131296310;
+			
+			public const int lvlbtOK = 2131296309;
+			
+			public const int mole1 = 2131296275;
+			
+			public const int mole2 = 2131296278;
+			
+			public const int mole3 = 2131296281;
+			
+			public const int mole4 = 2131296284;
+			
+			public const int mole5 = 2131296287;
+			
+			public const int mole_1 = 2131296273;
+			
+			public const int mole_12 = 2131296274;
+			
+			public const int mole_2 = 2131296276;
+			
+			public const int mole_22 = 2131296277;
+			
+			public const int mole_3 = 2131296279;
+			
+			public const int mole_32 = 2131296280;
+			
+			public const int mole_4 = 2131296282;
+			
+			public const int mole_42 = 2131296283;
+			
+			public const int mole_5 = 2131296285;
+			
+			public const int mole_52 = 2131296286;
+			
+			public const int myGrid = 2131296265;
+			
+			public const int myInfobox = 2131296290;
+			
+			public const int myOK = 2131296325;
+			
+			public const int myPokal = 2131296294;
+			
+			public const int myPokalText = 2131296312;
+			
+			public const int myProgress = 2131296289;
+			
+			public const int mySettings = 2131296271;
+			
+			public const int myTextAbout = 2131296293;
+			
+			public const int myTitle = 2131296288;
 			
 			public const int none = 2131296258;
-			
-			public const int proGress = 2131296289;
-			
-			public const int raceMole1 = 2131296320;
-			
-			public const int raceMole2 = 2131296321;
 			
 			public const int standard = 2131296260;
 			
@@ -523,13 +659,9 @@ namespace mathie_the_mole {
 			
 			public const int starSilver = 2131296323;
 			
-			public const int startGame = 2131296269;
+			public const int startbt2_ = 2131296270;
 			
-			public const int startGame2 = 2131296270;
-			
-			public const int text2 = 2131296288;
-			
-			public const int textAbout = 2131296293;
+			public const int startbt_ = 2131296269;
 			
 			public const int wide = 2131296261;
 		}
@@ -561,11 +693,11 @@ namespace mathie_the_mole {
 			private Layout() {
 			}
 			
-			public const int Large = 2130903040;
+			public const int LargeScreen = 2130903040;
 			
-			public const int Main = 2130903041;
+			public const int MediumScreen = 2130903041;
 			
-			public const int Small = 2130903042;
+			public const int SmallScreen = 2130903042;
 		}
 		
 		/// <summary>
@@ -583,6 +715,10 @@ namespace mathie_the_mole {
 			public const int btClkick1 = 2130968576;
 			
 			public const int matieTitleSong = 2130968577;
+			
+			public const int myClick = 2130968578;
+			
+			public const int mySong = 2130968579;
 		}
 		
 		/// <summary>
@@ -724,18 +860,14 @@ namespace mathie_the_mole {
 			public const int create_calendar_title = 2131034147;
 			
 			public const int decline = 2131034146;
-
+			
 			public const int editionDE = 2131034225;
-
+			
 			public const int editionEN = 2131034185;
 			
 			public const int enterName = 2131034158;
 			
 			public const int enterNameDE = 2131034198;
-
-			public const int getFullversion = 2131034184;
-
-			public const int getFullversionDE = 2131034224;
 			
 			public const int letstart = 2131034150;
 			
@@ -757,21 +889,41 @@ namespace mathie_the_mole {
 			
 			public const int levelendDE = 2131034191;
 			
+			public const int lvl_Settings = 2131034226;
+			
+			public const int lvl_SettingsDE = 2131034227;
+			
+			public const int lvl_start = 2131034228;
+			
+			public const int lvl_startDE = 2131034229;
+			
+			public const int lvl_titel = 2131034230;
+			
+			public const int lvl_titelDE = 2131034231;
+			
+			public const int mathie_about = 2131034160;
+			
+			public const int mathie_aboutDE = 2131034200;
+			
+			public const int nomorelevel = 2131034184;
+			
+			public const int nomorelevelDE = 2131034224;
+			
 			public const int ok = 2131034155;
 			
 			public const int okDE = 2131034195;
 			
 			public const int setName = 2131034183;
-
+			
 			public const int setNameDE = 2131034223;
 			
-			public const int soundOFF = 2131034182;
-
-			public const int soundOFFDE = 2131034222;
+			public const int sound_off = 2131034182;
 			
-			public const int soundON = 2131034181;
-
-			public const int soundONDE = 2131034221;
+			public const int sound_offDE = 2131034222;
+			
+			public const int sound_on = 2131034181;
+			
+			public const int sound_onDE = 2131034221;
 			
 			public const int store_picture_message = 2131034144;
 			
@@ -781,9 +933,101 @@ namespace mathie_the_mole {
 			
 			public const int test_interstitial_ad_unit_id = 2131034187;
 			
-			public const int textAbout = 2131034160;
+			public const int trace_amarant = 2131034232;
 			
-			public const int textAboutDE = 2131034200;
+			public const int trace_amarantDE = 2131034233;
+			
+			public const int trace_baerlauch = 2131034234;
+			
+			public const int trace_baerlauchDE = 2131034235;
+			
+			public const int trace_blue = 2131034236;
+			
+			public const int trace_blueDE = 2131034237;
+			
+			public const int trace_darkblue = 2131034238;
+			
+			public const int trace_darkblueDE = 2131034239;
+			
+			public const int trace_darkgold = 2131034240;
+			
+			public const int trace_darkgoldDE = 2131034241;
+			
+			public const int trace_darkorange = 2131034242;
+			
+			public const int trace_darkorangeDE = 2131034243;
+			
+			public const int trace_darkred = 2131034244;
+			
+			public const int trace_darkredDE = 2131034245;
+			
+			public const int trace_gradebronze = 2131034246;
+			
+			public const int trace_gradebronzeDE = 2131034247;
+			
+			public const int trace_gradegold = 2131034248;
+			
+			public const int trace_gradegoldDE = 2131034249;
+			
+			public const int trace_gradesilver = 2131034250;
+			
+			public const int trace_gradesilverDE = 2131034251;
+			
+			public const int trace_green = 2131034252;
+			
+			public const int trace_greenDE = 2131034253;
+			
+			public const int trace_indigoviolet = 2131034254;
+			
+			public const int trace_indigovioletDE = 2131034255;
+			
+			public const int trace_lightblue = 2131034256;
+			
+			public const int trace_lightblueDE = 2131034257;
+			
+			public const int trace_limegreen = 2131034258;
+			
+			public const int trace_limegreenDE = 2131034259;
+			
+			public const int trace_orange = 2131034260;
+			
+			public const int trace_orangeDE = 2131034261;
+			
+			public const int trace_pink = 2131034262;
+			
+			public const int trace_pinkDE = 2131034263;
+			
+			public const int trace_purple = 2131034264;
+			
+			public const int trace_purpleDE = 2131034265;
+			
+			public const int trace_red = 2131034266;
+			
+			public const int trace_redDE = 2131034267;
+			
+			public const int trace_redrose = 2131034268;
+			
+			public const int trace_redroseDE = 2131034269;
+			
+			public const int trace_royalblue = 2131034270;
+			
+			public const int trace_royalblueDE = 2131034271;
+			
+			public const int trace_skyblue = 2131034272;
+			
+			public const int trace_skyblueDE = 2131034273;
+			
+			public const int trace_violet = 2131034274;
+			
+			public const int trace_violetDE = 2131034275;
+			
+			public const int trace_violetred = 2131034276;
+			
+			public const int trace_violetredDE = 2131034277;
+			
+			public const int trace_yellow = 2131034278;
+			
+			public const int trace_yellowDE = 2131034279;
 			
 			public const int upToEighty = 2131034178;
 			
@@ -824,6 +1068,10 @@ namespace mathie_the_mole {
 			public const int upToTwenty = 2131034172;
 			
 			public const int upToTwentyDE = 2131034212;
+			
+			public const int user_name = 2131034280;
+			
+			public const int user_nameDE = 2131034281;
 		}
 		
 		/// <summary>
