@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android's small types (Android.OS, Android.Util, Android.Graphics, Android.Runtime,
 // Android.Content.PM, Android.Media): see README.md. No sound is played; a player keeps its state.
-using System.Collections.Generic;
 using Android.Content;
 
 namespace Android.OS

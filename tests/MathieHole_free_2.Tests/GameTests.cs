@@ -145,10 +145,11 @@ public sealed class GameTests : IDisposable
 		Assert.Equal(("0", "0"), (Text(untouched, "lvlbtOK"), Text(untouched, "lvlbtNOK")));
 
 		int right = 0, wrong = 0;
+		int? Pick(string s) => Answer(s) is int answer ? Mole(s, n => n == answer ? right < rights : wrong < 20 - rights) : null;
 		while (right + wrong < 20)
 		{
-			var screen = WaitFor(s => Answer(s) is int answer && Mole(s, n => n == answer ? right < rights : wrong < 20 - rights) != null, 60);
-			var hole = Mole(screen, n => n == Answer(screen) ? right < rights : wrong < 20 - rights);
+			var screen = WaitFor(s => Pick(s) != null, 60);
+			var hole = Pick(screen);
 			var tapped = Tap("mole" + hole);
 			var said = Text(tapped, "mole_" + hole);
 			if (said == "")
