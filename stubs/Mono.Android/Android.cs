@@ -67,6 +67,7 @@ namespace Android.Media
 	public class MediaPlayer : Java.Lang.Object
 	{
 		internal string Name;
+		Context context;
 
 		public bool Looping { get; set; }
 		public bool IsPlaying { get; internal set; }
@@ -74,7 +75,7 @@ namespace Android.Media
 		/// <summary>A player for the raw resource <paramref name="resid"/>, known to the context's screen.</summary>
 		public static MediaPlayer Create(Context context, int resid)
 		{
-			var player = new MediaPlayer { Name = context.Resources.EntryName(resid, "raw") };
+			var player = new MediaPlayer { Name = context.Resources.EntryName(resid, "raw"), context = context };
 			context.Players.Add(player);
 			return player;
 		}
@@ -82,5 +83,12 @@ namespace Android.Media
 		public void Start() => IsPlaying = true;
 		public void Stop() => IsPlaying = false;
 		public void Reset() => IsPlaying = false;
+
+		/// <summary>Frees the player: its context's screen holds it no more.</summary>
+		public void Release()
+		{
+			IsPlaying = false;
+			context?.Players.Remove(this);
+		}
 	}
 }

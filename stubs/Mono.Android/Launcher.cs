@@ -48,6 +48,9 @@ namespace StandIn
 		/// <summary>Each visible view in order (id name, background drawable, text), then the sounds playing.</summary>
 		public string Screen() => ui.Run(Show);
 
+		/// <summary>The sounds of the media players that the app holds and has not released, in the order it created them.</summary>
+		public string Players() => ui.Run(() => string.Join(" ", activity.Players.Select(p => p.Name)));
+
 		/// <summary>Leaves the app: OnPause, OnDestroy; gives the screen after each, and the UI thread then runs nothing more.</summary>
 		public string Leave()
 		{

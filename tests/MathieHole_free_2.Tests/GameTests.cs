@@ -186,6 +186,7 @@ public sealed class GameTests : IDisposable
 		Assert.Equal("0/0/0", Stars(back));
 		Assert.Null(Text(back, "myPokal"));
 		Assert.Null(Text(back, "lvlbtCalc"));
+		Assert.Equal("myClick mySong", app!.Players());
 	}
 
 	[Theory]

@@ -705,8 +705,13 @@ namespace mathie_the_mole
 
 		private MediaPlayer mySongCreate(Context obj)
 		{
+			if (mySong != null)
+			{
+				mySong.Release();
+			}
 			mySong = new MediaPlayer();
 			mySong.Reset();
+			mySong.Release();
 			mySong = MediaPlayer.Create(obj, Resource.Raw.mySong);
 			mySong.Looping = true;
 			return mySong;
@@ -716,6 +721,7 @@ namespace mathie_the_mole
 		{
 			myClick = new MediaPlayer();
 			myClick.Reset();
+			myClick.Release();
 			myClick = MediaPlayer.Create(obj, Resource.Raw.myClick);
 			return myClick;
 		}
