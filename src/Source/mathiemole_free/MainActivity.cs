@@ -1983,7 +1983,7 @@ namespace mathie_the_mole
         private void selectAnimation(Button bt1, ImageView bt2, int index)
         {
             iShowRight++;
-            switch (rnd.NextInt(4))
+            switch (rnd.NextInt(5))
             {
                 case 0:
                     animate(bt1, index);
