@@ -261,8 +261,7 @@ namespace mathie_the_mole
 		/// <param name="pxValue">PX value.</param>
 		private decimal ConvPx2Dp(decimal pxValue)
 		{
-			var dp = pxValue / (decimal)Resources.DisplayMetrics.Density;
-			return dp;
+			return pxValue / (decimal)Resources.DisplayMetrics.Density;
 		}
         #endregion
 
@@ -1797,15 +1796,9 @@ namespace mathie_the_mole
             if (sLanguage == "DE")
                 myTextAbout.SetText(TextDE);
 
-            string Versiontext = "";
             if (showversion)
             {
-                Versiontext = myTextAbout.Text.Replace("##", "Buildversion " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
-            }
-
-            if (showversion)
-            {
-                myTextAbout.Text = Versiontext;
+                myTextAbout.Text = myTextAbout.Text.Replace("##", "Buildversion " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
             }
             myTextAbout.BringToFront();
             mySong.Stop();
