@@ -135,8 +135,8 @@ public sealed class GameTests : IDisposable
 	public void A_whole_level_gives_the_trophy_and_star_of_its_right_answers(int rights, string? trophy, string result, string saved)
 	{
 		Start();
-		var intro = Tap("startbt_", "startbt_", "lvlbt1");
-		Assert.Equal(Strings["lvl_titel"] + " " + Strings["trace_red"] + "!", Text(intro, "myTextAbout"));
+		var intro = Tap("startbt_", "startbt_", "lvlbt2");
+		Assert.Equal(Strings["lvl_titel"] + " " + Strings["trace_blue"] + "!", Text(intro, "myTextAbout"));
 
 		var playing = WaitFor(s => Answer(s) != null);
 		Assert.StartsWith("0/20", Text(playing, "myProgress"));
